@@ -30,6 +30,19 @@ namespace PrimaryInterOp.xedit.Tests
             this.m_Calls.Add("BofMessage " + ErrorId);
         }
 
+        /// <summary>
+        /// Fires DoAutoLoad and GetActualParams as the control sends them and returns both argument
+        /// lists as they came back.
+        /// </summary>
+        object[][] FireDoAutoLoadAndGetActualParams()
+        {
+            object[] autoLoad = { false, "file", (short)1, true };
+            object[] actualParams = { "sent list", "sent handle", true };
+            this.m_Control.Fire(27, autoLoad);
+            this.m_Control.Fire(14, actualParams);
+            return new[] { autoLoad, actualParams };
+        }
+
         [Fact]
         public void HandlersReceiveTheirArguments()
         {
@@ -68,28 +81,22 @@ namespace PrimaryInterOp.xedit.Tests
         {
             this.m_Events.DoAutoLoad += (ref bool DoIt, string Name, short nummer, ref bool DisplayIt) => { DoIt = true; DisplayIt = false; };
             this.m_Events.GetActualParams += (ref string strStructureList, ref string strHandle, bool bChangedOnly) => { strStructureList = "list"; strHandle = "handle"; };
-            object[] autoLoad = { false, "file", (short)1, true };
-            object[] actualParams = { "sent list", "sent handle", true };
 
-            this.m_Control.Fire(27, autoLoad);
-            this.m_Control.Fire(14, actualParams);
+            object[][] answers = this.FireDoAutoLoadAndGetActualParams();
 
-            Assert.Equal(new object[] { true, "file", (short)1, false }, autoLoad);
-            Assert.Equal(new object[] { "list", "handle", true }, actualParams);
+            Assert.Equal(new object[] { true, "file", (short)1, false }, answers[0]);
+            Assert.Equal(new object[] { "list", "handle", true }, answers[1]);
         }
 
         [Fact]
         public void SinkOfAnotherEventReturnsTheAnswersAsSent()
         {
             this.m_Events.FindResult += this.OnFindResult;
-            object[] autoLoad = { false, "file", (short)1, true };
-            object[] actualParams = { "sent list", "sent handle", true };
 
-            this.m_Control.Fire(27, autoLoad);
-            this.m_Control.Fire(14, actualParams);
+            object[][] answers = this.FireDoAutoLoadAndGetActualParams();
 
-            Assert.Equal(new object[] { false, "file", (short)1, true }, autoLoad);
-            Assert.Equal(new object[] { "sent list", "sent handle", true }, actualParams);
+            Assert.Equal(new object[] { false, "file", (short)1, true }, answers[0]);
+            Assert.Equal(new object[] { "sent list", "sent handle", true }, answers[1]);
             Assert.Empty(this.m_Calls);
         }
 
