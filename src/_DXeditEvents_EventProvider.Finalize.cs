@@ -6,10 +6,18 @@ namespace PrimaryInterOp.xedit
 	internal sealed partial class _DXeditEvents_EventProvider
 	{
 		/// <summary>
+		/// Runs the cleanup when a provider that was never disposed is collected.
+		/// </summary>
+		~_DXeditEvents_EventProvider()
+		{
+			this.Cleanup();
+		}
+
+		/// <summary>
 		/// Unadvises every sink and releases the connection point; with no connection it does
 		/// nothing. An error in this cleanup is swallowed.
 		/// </summary>
-		void Finalize()
+		void Cleanup()
 		{
 			lock(this)
 			{

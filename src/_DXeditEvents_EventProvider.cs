@@ -2049,9 +2049,9 @@ namespace PrimaryInterOp.xedit
 
 		public void Dispose()
 		{
-			// Runs the finalizer's cleanup directly, then suppresses finalization so that cleanup
+			// Runs the finalizer's cleanup now, then suppresses finalization so that cleanup
 			// does not run a second time when the object is collected.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

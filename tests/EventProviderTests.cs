@@ -4,6 +4,7 @@ namespace PrimaryInterOp.xedit.Tests
     using System.Collections.Generic;
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using System.Threading;
     using Stubs;
     using Xunit;
 
@@ -15,9 +16,16 @@ namespace PrimaryInterOp.xedit.Tests
 
         public EventProviderTests()
         {
-            // What the runtime does when a control object is cast to _DXeditEvents_Event.
+            this.m_Events = this.CreateProvider();
+        }
+
+        /// <summary>
+        /// What the runtime does when a control object is cast to _DXeditEvents_Event.
+        /// </summary>
+        _DXeditEvents_Event CreateProvider()
+        {
             ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(_DXeditEvents_Event), typeof(ComEventInterfaceAttribute));
-            this.m_Events = (_DXeditEvents_Event)Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this.m_Control }, null);
+            return (_DXeditEvents_Event)Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this.m_Control }, null);
         }
 
         void OnFindResult(short ResultCode)
@@ -151,6 +159,21 @@ namespace PrimaryInterOp.xedit.Tests
             ((IDisposable)this.m_Events).Dispose();
             this.m_Control.Fire(35, (short)1);
             this.m_Control.Fire(37, (short)2);
+
+            Assert.Empty(this.m_Calls);
+        }
+
+        [Fact]
+        public void ACollectedProviderNoLongerCallsItsHandlers()
+        {
+            // Made and dropped undisposed on a thread that then ends, so nothing holds the provider.
+            Thread thread = new Thread(() => this.CreateProvider().FindResult += this.OnFindResult);
+            thread.Start();
+            thread.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            this.m_Control.Fire(35, (short)1);
 
             Assert.Empty(this.m_Calls);
         }
