@@ -31,13 +31,11 @@ namespace PrimaryInterOp.xedit
 		/// </summary>
 		void Init()
 		{
-			IConnectionPoint pcpTemp;
 			// Interface identifier of the outgoing event interface requested from the container.
 			// If the container has no connection point for it, the lookup throws a COMException,
 			// both fields stay null, and the next add tries again.
-			Guid g = new Guid(0x6A298EFC, 0x145D, 0x11CF, 0xA7, 0xED, 0x00, 0x20, 0xAF, 0x46, 0x8F, 0x81);
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pcpTemp);
-			m_ConnectionPoint = (IConnectionPoint)pcpTemp;
+			Guid g = typeof(_DXeditEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			// A fresh list each time a connection is set up, because the previous list was dropped
 			// together with the previous connection point.
 			m_aEventSinkHelpers = new ArrayList();
