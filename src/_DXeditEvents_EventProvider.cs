@@ -63,14 +63,12 @@ namespace PrimaryInterOp.xedit
 					// every sink separately. Adding the same delegate twice advises two sinks and
 					// needs two removes.
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
 					// If Advise throws, the helper never reaches the list, so nothing has to be
 					// undone. The connection point found by Init stays open for the next add.
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
 					// The cookie is the only way to Unadvise this sink later, so it has to be
 					// stored with the helper.
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					// Only this event's delegate field is filled. Every other delegate field of
 					// the helper stays null, which is what lets remove tell apart sinks created
 					// for different events.
@@ -144,10 +142,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ReplaceBufferDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -196,10 +192,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_TransferCompleteDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -248,10 +242,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_IPChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -300,10 +292,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_IPNameChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -352,10 +342,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_PROStateChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -404,10 +392,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ChangeLineInKernDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -456,10 +442,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_PROModeChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -508,10 +492,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_InsertLineInKernDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -559,10 +541,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ParaKeyTextDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -611,10 +591,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ParaKeyValueDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -663,10 +641,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ParaKeyEnableDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -714,10 +690,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_GetActualParamsDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -765,10 +739,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_SoftKeyBarDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -817,10 +789,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_HideParamListDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -868,10 +838,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ParaKeysDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -920,10 +888,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_MarkerSet2SatzDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -971,10 +937,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_InlineFormReadyDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1022,10 +986,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ShowParamListDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1074,10 +1036,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_InlineFormClosedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1125,10 +1085,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_PROState0ChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1176,10 +1134,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_FileNotLoadedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1228,10 +1184,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ModeOPChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1280,10 +1234,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_TransferCompleteExDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1331,10 +1283,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_InitOKDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1383,10 +1333,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_DisableStartProblemDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1434,10 +1382,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_DoAutoLoadDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1485,10 +1431,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_NewActiveBufferDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1536,10 +1480,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ChangeLineProblemDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1588,10 +1530,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_DeleteLineProblemDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1639,10 +1579,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_InsertLineProblemDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1691,10 +1629,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_LineSelectChangedDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1742,10 +1678,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_SoftKeyBtnDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1794,10 +1728,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ConfirmBufferModificationDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1845,10 +1777,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_FindResultDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1896,10 +1826,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_BufferTooLargeDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1947,10 +1875,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_BofMessageDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
@@ -1999,10 +1925,8 @@ namespace PrimaryInterOp.xedit
 						Init();
 						
 					_DXeditEvents_SinkHelper aEventSinkHelper = new _DXeditEvents_SinkHelper();
-					int iCookie = 0;
                 
-					m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
-					aEventSinkHelper.m_dwCookie = iCookie;
+					m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
 					aEventSinkHelper.m_ShowHelpDelegate = value;
 					this.m_aEventSinkHelpers.Add(aEventSinkHelper);
 				}
