@@ -62,13 +62,13 @@ namespace PrimaryInterOp.xedit
         /// </summary>
         public int m_dwCookie;
 
-        public void LineChanged(bool value)
+        public void LineChanged(bool edited)
         {
             // The null check makes an event with no handler a no-op. The field is read twice, so a
             // handler removed on another thread between the check and the call could still throw.
             if (this.m_LineChangedDelegate != null)
             {
-                this.m_LineChangedDelegate(value);
+                this.m_LineChangedDelegate(edited);
             }
         }
 
@@ -76,27 +76,27 @@ namespace PrimaryInterOp.xedit
         /// The flag is passed by ref, so a handler can change it and the new value returns to the
         /// editor control; with no handler it returns exactly as the control sent it.
         /// </summary>
-        public void ReplaceBuffer(ref bool flag, short value)
+        public void ReplaceBuffer(ref bool DoIt, short nummer)
         {
             if (this.m_ReplaceBufferDelegate != null)
             {
-                this.m_ReplaceBufferDelegate(ref flag, value);
+                this.m_ReplaceBufferDelegate(ref DoIt, nummer);
             }
         }
 
-        public void TransferComplete(short value)
+        public void TransferComplete(short Typ)
         {
             if (this.m_TransferCompleteDelegate != null)
             {
-                this.m_TransferCompleteDelegate(value);
+                this.m_TransferCompleteDelegate(Typ);
             }
         }
 
-        public void IPChanged(short value)
+        public void IPChanged(short NewIP)
         {
             if (this.m_IPChangedDelegate != null)
             {
-                this.m_IPChangedDelegate(value);
+                this.m_IPChangedDelegate(NewIP);
             }
         }
 
@@ -120,11 +120,11 @@ namespace PrimaryInterOp.xedit
         /// Like the other ref-flag events, the handler's value for the flag is what the control
         /// receives back; leaving it untouched keeps the control's own value.
         /// </summary>
-        public void ChangeLineInKern(ref bool flag)
+        public void ChangeLineInKern(ref bool IsOk)
         {
             if (this.m_ChangeLineInKernDelegate != null)
             {
-                this.m_ChangeLineInKernDelegate(ref flag);
+                this.m_ChangeLineInKernDelegate(ref IsOk);
             }
         }
 
@@ -136,11 +136,11 @@ namespace PrimaryInterOp.xedit
             }
         }
 
-        public void InsertLineInKern(ref bool flag)
+        public void InsertLineInKern(ref bool IsOk)
         {
             if (this.m_InsertLineInKernDelegate != null)
             {
-                this.m_InsertLineInKernDelegate(ref flag);
+                this.m_InsertLineInKernDelegate(ref IsOk);
             }
         }
 
@@ -172,19 +172,19 @@ namespace PrimaryInterOp.xedit
         /// Both strings are ref, so a handler can fill them in for the control. With no handler
         /// they come back as passed in.
         /// </summary>
-        public void GetActualParams(ref string first, ref string second, bool flag)
+        public void GetActualParams(ref string strStructureList, ref string strHandle, bool bChangedOnly)
         {
             if (this.m_GetActualParamsDelegate != null)
             {
-                this.m_GetActualParamsDelegate(ref first, ref second, flag);
+                this.m_GetActualParamsDelegate(ref strStructureList, ref strHandle, bChangedOnly);
             }
         }
 
-        public void SoftKeyBar(string first, string second)
+        public void SoftKeyBar(string strModule_Name, string strSKB_ID)
         {
             if (this.m_SoftKeyBarDelegate != null)
             {
-                this.m_SoftKeyBarDelegate(first, second);
+                this.m_SoftKeyBarDelegate(strModule_Name, strSKB_ID);
             }
         }
 
@@ -192,51 +192,51 @@ namespace PrimaryInterOp.xedit
         /// Same ref contract as GetActualParams: whatever the handler writes to the two strings
         /// goes back to the control.
         /// </summary>
-        public void HideParamList(ref string first, ref string second, bool flag)
+        public void HideParamList(ref string strStructureList, ref string strHandle, bool bUndo)
         {
             if (this.m_HideParamListDelegate != null)
             {
-                this.m_HideParamListDelegate(ref first, ref second, flag);
+                this.m_HideParamListDelegate(ref strStructureList, ref strHandle, bUndo);
             }
         }
 
-        public void ParaKeys(bool value)
+        public void ParaKeys(bool bShow)
         {
             if (this.m_ParaKeysDelegate != null)
             {
-                this.m_ParaKeysDelegate(value);
+                this.m_ParaKeysDelegate(bShow);
             }
         }
 
-        public void MarkerSet2Satz(short value)
+        public void MarkerSet2Satz(short SatzNummer)
         {
             if (this.m_MarkerSet2SatzDelegate != null)
             {
-                this.m_MarkerSet2SatzDelegate(value);
+                this.m_MarkerSet2SatzDelegate(SatzNummer);
             }
         }
 
-        public void InlineFormReady(bool value)
+        public void InlineFormReady(bool bReady)
         {
             if (this.m_InlineFormReadyDelegate != null)
             {
-                this.m_InlineFormReadyDelegate(value);
+                this.m_InlineFormReadyDelegate(bReady);
             }
         }
 
-        public void ShowParamList(string first, string second)
+        public void ShowParamList(string szFormatDescr, string szHandle)
         {
             if (this.m_ShowParamListDelegate != null)
             {
-                this.m_ShowParamListDelegate(first, second);
+                this.m_ShowParamListDelegate(szFormatDescr, szHandle);
             }
         }
 
-        public void InlineFormClosed(string first, string second, string third, bool flag)
+        public void InlineFormClosed(string szModule, string szCmd, string szVariant, bool bAccepted)
         {
             if (this.m_InlineFormClosedDelegate != null)
             {
-                this.m_InlineFormClosedDelegate(first, second, third, flag);
+                this.m_InlineFormClosedDelegate(szModule, szCmd, szVariant, bAccepted);
             }
         }
 
@@ -264,27 +264,27 @@ namespace PrimaryInterOp.xedit
             }
         }
 
-        public void TransferCompleteEx(short value, string text)
+        public void TransferCompleteEx(short Typ, string Name)
         {
             if (this.m_TransferCompleteExDelegate != null)
             {
-                this.m_TransferCompleteExDelegate(value, text);
+                this.m_TransferCompleteExDelegate(Typ, Name);
             }
         }
 
-        public void InitOK(bool value)
+        public void InitOK(bool bOk)
         {
             if (this.m_InitOKDelegate != null)
             {
-                this.m_InitOKDelegate(value);
+                this.m_InitOKDelegate(bOk);
             }
         }
 
-        public void DisableStartProblem(bool flag, int value)
+        public void DisableStartProblem(bool DoDisable, int InternalLockCounter)
         {
             if (this.m_DisableStartProblemDelegate != null)
             {
-                this.m_DisableStartProblemDelegate(flag, value);
+                this.m_DisableStartProblemDelegate(DoDisable, InternalLockCounter);
             }
         }
 
@@ -292,11 +292,11 @@ namespace PrimaryInterOp.xedit
         /// Two independent ref flags go back to the control; a handler may set either, both or
         /// neither, and any flag it leaves alone keeps the value the control passed.
         /// </summary>
-        public void DoAutoLoad(ref bool flag, string text, short value, ref bool secondFlag)
+        public void DoAutoLoad(ref bool DoIt, string Name, short nummer, ref bool DisplayIt)
         {
             if (this.m_DoAutoLoadDelegate != null)
             {
-                this.m_DoAutoLoadDelegate(ref flag, text, value, ref secondFlag);
+                this.m_DoAutoLoadDelegate(ref DoIt, Name, nummer, ref DisplayIt);
             }
         }
 
@@ -310,71 +310,71 @@ namespace PrimaryInterOp.xedit
 
         /// <summary>
         /// The ref flag is the handler's answer to the reported problem and goes back to the
-        /// control; text, value and line are input only.
+        /// control; FileName, RecordNumber and Contents are input only.
         /// </summary>
-        public void ChangeLineProblem(string text, short value, string line, ref bool flag)
+        public void ChangeLineProblem(string FileName, short RecordNumber, string Contents, ref bool Reload)
         {
             if (this.m_ChangeLineProblemDelegate != null)
             {
-                this.m_ChangeLineProblemDelegate(text, value, line, ref flag);
+                this.m_ChangeLineProblemDelegate(FileName, RecordNumber, Contents, ref Reload);
             }
         }
 
         /// <summary>
         /// Same answer-by-ref contract as ChangeLineProblem, without the line text.
         /// </summary>
-        public void DeleteLineProblem(string text, short value, ref bool flag)
+        public void DeleteLineProblem(string FileName, short RecordNumber, ref bool Reload)
         {
             if (this.m_DeleteLineProblemDelegate != null)
             {
-                this.m_DeleteLineProblemDelegate(text, value, ref flag);
+                this.m_DeleteLineProblemDelegate(FileName, RecordNumber, ref Reload);
             }
         }
 
         /// <summary>
         /// Same answer-by-ref contract as ChangeLineProblem.
         /// </summary>
-        public void InsertLineProblem(string text, short value, string line, ref bool flag)
+        public void InsertLineProblem(string FileName, short RecordNumber, string Contents, ref bool Reload)
         {
             if (this.m_InsertLineProblemDelegate != null)
             {
-                this.m_InsertLineProblemDelegate(text, value, line, ref flag);
+                this.m_InsertLineProblemDelegate(FileName, RecordNumber, Contents, ref Reload);
             }
         }
 
-        public void LineSelectChanged(bool value)
+        public void LineSelectChanged(bool SelectMode)
         {
             if (this.m_LineSelectChangedDelegate != null)
             {
-                this.m_LineSelectChangedDelegate(value);
+                this.m_LineSelectChangedDelegate(SelectMode);
             }
         }
 
-        public void SoftKeyBtn(short first, string firstText, short second, string secondText)
+        public void SoftKeyBtn(short nBtn, string strBtn, short nProcID, string strParaList)
         {
             if (this.m_SoftKeyBtnDelegate != null)
             {
-                this.m_SoftKeyBtnDelegate(first, firstText, second, secondText);
+                this.m_SoftKeyBtnDelegate(nBtn, strBtn, nProcID, strParaList);
             }
         }
 
         /// <summary>
-        /// The handler answers through the ref flag; value and count are input only. With no
-        /// handler the flag returns as the control sent it.
+        /// The handler answers through the ref flag; nType and nInternalData are input only. With
+        /// no handler the flag returns as the control sent it.
         /// </summary>
-        public void ConfirmBufferModification(short value, int count, ref bool flag)
+        public void ConfirmBufferModification(short nType, int nInternalData, ref bool bIsAllowed)
         {
             if (this.m_ConfirmBufferModificationDelegate != null)
             {
-                this.m_ConfirmBufferModificationDelegate(value, count, ref flag);
+                this.m_ConfirmBufferModificationDelegate(nType, nInternalData, ref bIsAllowed);
             }
         }
 
-        public void FindResult(short value)
+        public void FindResult(short ResultCode)
         {
             if (this.m_FindResultDelegate != null)
             {
-                this.m_FindResultDelegate(value);
+                this.m_FindResultDelegate(ResultCode);
             }
         }
 
@@ -386,19 +386,19 @@ namespace PrimaryInterOp.xedit
             }
         }
 
-        public void BofMessage(short value)
+        public void BofMessage(short ErrorId)
         {
             if (this.m_BofMessageDelegate != null)
             {
-                this.m_BofMessageDelegate(value);
+                this.m_BofMessageDelegate(ErrorId);
             }
         }
 
-        public void ShowHelp(string first, string second)
+        public void ShowHelp(string strModule, string strDbKey)
         {
             if (this.m_ShowHelpDelegate != null)
             {
-                this.m_ShowHelpDelegate(first, second);
+                this.m_ShowHelpDelegate(strModule, strDbKey);
             }
         }
 
