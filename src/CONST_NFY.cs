@@ -2,9 +2,9 @@ namespace PrimaryInterOp.xedit
 {
 
 	/// <summary>
-	/// Notification codes. Values up to thirteen report load, save and transfer outcomes, and for
-	/// the transfer pairs the odd value is success. The print errors begin at 4097, which is
-	/// 0x1001, and rise by one, so a value above 4096 indicates a print failure.
+	/// Notification codes. Values up to thirteen report load, save and transfer outcomes; each
+	/// failure is its success plus two, or plus one for XDOWNLOAD. The print errors begin at
+	/// 4097, which is 0x1001, and rise by one, so a value above 4096 indicates a print failure.
 	/// </summary>
 	public abstract class CONST_NFY
 	{

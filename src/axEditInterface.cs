@@ -328,8 +328,8 @@ namespace PrimaryInterOp.xedit
         void InitOK(System.Boolean bOk);
         
         /// <summary>
-        /// InternalLockCounter is the only 32-bit integer among the plain arguments; handlers
-        /// should not store it in a 16-bit field.
+        /// InternalLockCounter is a 32-bit integer, like nInternalData of ConfirmBufferModification;
+        /// handlers should not store it in a 16-bit field.
         /// </summary>
         [DispId(26)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
